@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using Xunit;
 
 namespace Zentevik.Obtedex.TherapyDataContainers.Base.Tests
@@ -10,8 +9,8 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base.Tests
         [Fact]
         public void TheNumbersThatTheCommentsPinHold()
         {
-            Assert.True(typeof(DeviceDataSource).Attributes.HasFlag(TypeAttributes.Serializable));
-            Assert.True(typeof(StoredTherapyDataTypes).Attributes.HasFlag(TypeAttributes.Serializable));
+            Assert.True(Attribute.IsDefined(typeof(DeviceDataSource), typeof(SerializableAttribute)));
+            Assert.True(Attribute.IsDefined(typeof(StoredTherapyDataTypes), typeof(SerializableAttribute)));
 
             Assert.Equal(1, (int)DeviceDataSource.SC_CDB1_2_4);
             Assert.Equal(19, (int)DeviceDataSource.EPImport_SLOx);
