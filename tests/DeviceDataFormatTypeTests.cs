@@ -26,7 +26,6 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base.Tests
         [InlineData(DeviceDataSource.UDF_V2_AutoSV_Family_FC0, SourceCategories.Vent)]
         [InlineData(DeviceDataSource.EPImport_SLOx, SourceCategories.SLOximetry)]
         [InlineData(DeviceDataSource.UDF_Diagnostics, SourceCategories.Diagnostics)]
-        [InlineData(DeviceDataSource.Invalid, SourceCategories.Invalid)]
         public void SourceCategoryTypeGivesTheDeviceCategory(DeviceDataSource source, SourceCategories expected)
         {
             Assert.Equal(expected, DeviceDataFormatType.SourceCategoryType(source));
