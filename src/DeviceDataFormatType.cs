@@ -14,9 +14,8 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base
         /// <returns>The format type</returns>
         public static FormatTypes FormatType(DeviceDataSource dataSource)
         {
-            // Any source not listed below, including EPImport_ClassicPlus, UDF_Diagnostics, both
-            // FC5 UDF sources, Invalid and undefined numeric values, returns Invalid rather than
-            // throwing.
+            // Any source not listed below, including EPImport_ClassicPlus, UDF_Diagnostics, Invalid and undefined
+            // numeric values, returns Invalid rather than throwing.
             FormatTypes formatType = FormatTypes.Invalid;
             // A source belongs to exactly one case group, so each one yields a single format type.
             switch (dataSource)
@@ -64,8 +63,10 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base
                 case DeviceDataSource.UDF_V2_AutoSV_Family_FC1:
                 case DeviceDataSource.UDF_V2_Vent_Family_FC3:
                 case DeviceDataSource.UDF_V2_Vent_Family_FC4:
+                case DeviceDataSource.UDF_V2_Xpap_Family_FC5_BasicCompliance:
                 case DeviceDataSource.UDF_V3_Xpap_Family_FC6_BasicComplaince:
                 case DeviceDataSource.UDF_V3_Xpap_Family_FC6_SuperCompliance:
+                case DeviceDataSource.UDF_V2_XPAP_Family_FC5_Limited:
                 case DeviceDataSource.UDF_V2_Vent_Family_FC5:
                 case DeviceDataSource.UDF_V2_V3_AutoSV_Family_FC2_FC3:
                 case DeviceDataSource.UDF_V3_Vent_Family_FC6:

@@ -12,8 +12,8 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base.Tests
         [InlineData(DeviceDataSource.UDF_V2_Vent_Family_FC5, FormatTypes.UDF)]
         [InlineData(DeviceDataSource.EPImport_ClassicPlus, FormatTypes.Invalid)]
         [InlineData(DeviceDataSource.UDF_Diagnostics, FormatTypes.Invalid)]
-        [InlineData(DeviceDataSource.UDF_V2_Xpap_Family_FC5_BasicCompliance, FormatTypes.Invalid)]
-        [InlineData(DeviceDataSource.UDF_V2_XPAP_Family_FC5_Limited, FormatTypes.Invalid)]
+        [InlineData(DeviceDataSource.UDF_V2_Xpap_Family_FC5_BasicCompliance, FormatTypes.UDF)]
+        [InlineData(DeviceDataSource.UDF_V2_XPAP_Family_FC5_Limited, FormatTypes.UDF)]
         public void FormatTypeGivesTheFileFormatOfTheSource(DeviceDataSource source, FormatTypes expected)
         {
             Assert.Equal(expected, DeviceDataFormatType.FormatType(source));
