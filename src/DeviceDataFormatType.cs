@@ -14,7 +14,7 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base
         /// <returns>The format type</returns>
         public static FormatTypes FormatType(DeviceDataSource dataSource)
         {
-            // Any source not listed below, including EPImport_ClassicPlus, UDF_Diagnostics, Invalid and undefined
+            // Any source not listed below, including UDF_Diagnostics, Invalid and undefined
             // numeric values, returns Invalid rather than throwing.
             FormatTypes formatType = FormatTypes.Invalid;
             // A source belongs to exactly one case group, so each one yields a single format type.
@@ -22,6 +22,7 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base
             {
                 ///XML Import Data, so FormatType = .XMLDeviceDataDownload
                 case DeviceDataSource.EPImport_Classic: //PrismXpap
+                case DeviceDataSource.EPImport_ClassicPlus: //Prism BiPAP Classic
                 case DeviceDataSource.EPImport_Synchrony: //FalconVent
                 case DeviceDataSource.EPImport_Sleep: //Nocturnal T30/S60 Platform Xpap
                 case DeviceDataSource.EPImport_Sleep2: //Nocturnal T40/S70 Platform Xpap

@@ -10,7 +10,7 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base.Tests
         [InlineData(DeviceDataSource.EPImport_Classic, FormatTypes.XMLDeviceDataDownload)]
         [InlineData(DeviceDataSource.SC_CDB13, FormatTypes.SmartCard)]
         [InlineData(DeviceDataSource.UDF_V2_Vent_Family_FC5, FormatTypes.UDF)]
-        [InlineData(DeviceDataSource.EPImport_ClassicPlus, FormatTypes.Invalid)]
+        [InlineData(DeviceDataSource.EPImport_ClassicPlus, FormatTypes.XMLDeviceDataDownload)]
         [InlineData(DeviceDataSource.UDF_Diagnostics, FormatTypes.Invalid)]
         [InlineData(DeviceDataSource.UDF_V2_Xpap_Family_FC5_BasicCompliance, FormatTypes.UDF)]
         [InlineData(DeviceDataSource.UDF_V2_XPAP_Family_FC5_Limited, FormatTypes.UDF)]
