@@ -88,10 +88,8 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base
         {
             // The source is returned unchanged, so the result always equals the input, including
             // Invalid.
-            DeviceDataSource mappedDataSource = dataSource;
-
             /// just return it
-            return mappedDataSource;
+            return dataSource;
         }
 
 
