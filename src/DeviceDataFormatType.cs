@@ -77,7 +77,7 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base
 
             // Callers must handle Invalid, since this method never throws for an unmapped source.
             return formatType;
-        }///FormatType(DeviceDataSource ddSource)
+        }///FormatType(DeviceDataSource dataSource)
 
         /// <summary>
         /// Map the data source (from the download file version or for diagnostcs) to something we can process.  For example for diagnostics, we want to map to the original full source.
@@ -171,6 +171,6 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Base
             }///switch DataSource
             // Invalid is returned for unmapped input instead of throwing.
             return category;
-        }///SourceCategoryType(DeviceDataSource ddSource)
+        }///SourceCategoryType(DeviceDataSource dataSource)
     }///end class DeviceDataFormatType
 }
